@@ -12,7 +12,7 @@ namespace Models.System.DTO.Engine
     {
         #region Properties
 
-        public Models.System.DTO.Engine.EntryHeaderTx EntryHeader { get; set; }
+        public Models.System.EntryHeaderTx EntryHeader { get; set; }
         public List<string> Ranges { get; set; }
         public List<EntryInfo> Entries { get; set; }
         public List<EntryDetailsDTO> EntryDetails { get; set; }
