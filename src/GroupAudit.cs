@@ -4,7 +4,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace Models.System
 {
     /// <summary>
-    /// The file name differs from the class name; the table follows the attribute.
+    /// One member import into a group: who ran it, when, and how many members it removed and added.
     /// </summary>
     [Table("GroupAudit")]
     public class GroupAudit
